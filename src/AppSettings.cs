@@ -33,7 +33,7 @@ namespace Obsalin
             Username = ""; Password = "";
             PhoneFormat = "";
             FilterPhoneInitial = "";
-            IsSaveOnlyHasPhone = default(bool);
+            IsSaveOnlyHasPhone = false;
             IntervalListMin = 1;
             IntervalListMax = 5;
             IntervalNextPageMin = 1;
