@@ -2,7 +2,6 @@
  * Holds one session's state as settable properties; the constructor fills only Code, Name and Cfg,
  * leaving the rest at their initializers, and SetData swaps in new result and log lists.
  */
-using Obsalin;
 using System;
 using System.Collections.Generic;
 
